@@ -1,0 +1,97 @@
+using System;
+
+namespace ZeusPOSData
+{
+    public class STATION
+    {
+        public string ID { get; set; }
+        public int STATION_NUMBER { get; set; }
+        public string COMPUTER_NAME { get; set; }
+        public int OPERATION_MODE { get; set; }
+        public int LANGUAGE { get; set; }
+        public bool REQ_PW_SETTLE { get; set; }
+        public bool REQ_PW_ORDER_ENTRY { get; set; }
+        public bool ASK_IF_TO_GO { get; set; }
+        public int MESSAGES_AUTO_CLOSE_TIME { get; set; }
+        public bool GIFTCARD_ENABLED { get; set; }
+        public bool SHOW_OPEN_CASHDRAWER_BTN { get; set; }
+        public bool SHOW_DINE_IN_BTN { get; set; }
+        public bool SHOW_CUSTOMERS_BTN { get; set; }
+        public bool SHOW_TIMECARD_BTN { get; set; }
+        public bool USE_SOUNDEFFECTS { get; set; }
+        public bool USE_LCD_DISPLAY { get; set; }
+        public int LCD_DISPLAY_SLIDESHOW_SPEED { get; set; }
+        public bool USE_POLE_DISPLAY { get; set; }
+        public string POLE_DISPLAY_PORT { get; set; }
+        public string POLE_DISPLAY_LINE1 { get; set; }
+        public string POLE_DISPLAY_LINE2 { get; set; }
+        public int? POLE_DISPLAY_BAUDRATE { get; set; }
+        public int? POLE_DISPLAY_PARITY { get; set; }
+        public int? POLE_DISPLAY_DATABITS { get; set; }
+        public int? POLE_DISPLAY_STOPBITS { get; set; }
+        public int? POLE_DISPLAY_HANDSHAKE { get; set; }
+        public string LCDDISPLAYIMAGEPATH { get; set; }
+        public string STATIONIMAGEPATH { get; set; }
+        public int MENU_GROUP_BTN_SIZE { get; set; }
+        public int ITEM_BTN_SIZE { get; set; }
+        public string DEFAULT_EMPLOYEE_ID { get; set; }
+        public bool ALLOW_CASHIER_OPERATIONS { get; set; }
+        public bool STATION_IS_ACTIVE { get; set; }
+        public bool? REQ_PWD_TOEXIT_PROGRAM { get; set; }
+        public bool? REQ_PWD_FOR_EVERY_NEWORDER { get; set; }
+        public string BACKUP_PATH { get; set; }
+        public bool AUTOBACKUP { get; set; }
+        public DateTime? BACKUP_TIME { get; set; }
+        public DateTime? LAST_BKP_DATE { get; set; }
+        public bool USE_NEW_SALE_BTN { get; set; }
+        public string STATION_CODE { get; set; }
+        public bool USE_SCALE { get; set; }
+        public string SCALE_PORT { get; set; }
+        public int? SCALE_BAUDRATE { get; set; }
+        public int? SCALE_PARITY { get; set; }
+        public int? SCALE_DATABITS { get; set; }
+        public int? SCALE_STOPBITS { get; set; }
+        public bool STAY_IN_TABLE_SELECTION { get; set; }
+        public int POLE_DISPLAY_TYPE { get; set; }
+        public bool ENABLE_BAR_TAB_ORDERS { get; set; }
+        public bool DO_NOT_CHARGE_TAX_TO_BAR_ITEMS { get; set; }
+        public bool IS_BACKOFFICE { get; set; }
+        public int DEVICE_TYPE { get; set; }
+        public string GENIUS_IPADDRESS { get; set; }
+        public int GENIUS_DEVICE_TYPE { get; set; }
+        public int GENIUS_DEVICE_OS { get; set; }
+        public string GENIUS_PORT { get; set; }
+        public bool ALLOW_SIGNATURE_CAPTURE { get; set; }
+        public bool USE_GENIUS_DISPLAY { get; set; }
+        public string MCRY_EMV_SECUREDEVICE { get; set; }
+        public string MCRY_EMV_DEVICETYPE { get; set; }
+        public int MCRY_EMV_COMPORT { get; set; }
+        public string EFTCLIENT_ADDRESS { get; set; }
+        public int? EFTCLIENT_PORT { get; set; }
+        public int? EFT_PRINTERTYPE { get; set; }
+        public bool? CUT_RECEIPT { get; set; }
+        public bool? EFT_AUTOPRINT { get; set; }
+        public bool? EFT_ALLOWTIPS { get; set; }
+        public decimal CONSECUTIVO { get; set; }
+        public bool HIDE_SAVE_BUTTON { get; set; }
+        public int SCALE_TYPE { get; set; }
+        public string SCALE_COMMAND { get; set; }
+        public bool USE_DEJAVOO { get; set; }
+        public string DEJAVOO_URL { get; set; }
+        public string REGISTER_ID { get; set; }
+        public string AUTHKEY { get; set; }
+        public int? DEJAVOO_PRINTERTYPE { get; set; }
+        public bool? DEJAVOO_AUTOPRINT { get; set; }
+        public bool? DEJAVOO_ALLOWTIPS { get; set; }
+        public bool? DEJAVOO_REQSIGNATURE { get; set; }
+        public int? DEJAVOO_DEFTRANSTYPE { get; set; }
+        public bool ENABLEDEBIT { get; set; }
+        public string DINEIN_NAME { get; set; }
+        public string DINEIN_IMAGE { get; set; }
+        public int SCALE_UNIT { get; set; }
+        public decimal CONSECUTIVO_TIQUETE { get; set; }
+        public decimal CONSECUTIVO_NOTACREDITO { get; set; }
+        public decimal CONSECUTIVO_MSGRECEPTOR { get; set; }
+        public string TARE_AMOUNT { get; set; }
+    }
+}
