@@ -1,5 +1,8 @@
+using System.ComponentModel.DataAnnotations.Schema;
 using System.Data.Entity;
 using System.Data.Entity.Infrastructure;
+using System.Data.Entity.ModelConfiguration.Conventions;
+using System.Linq;
 
 namespace ZeusPOSData
 {
@@ -12,7 +15,26 @@ namespace ZeusPOSData
 
         protected override void OnModelCreating(DbModelBuilder modelBuilder)
         {
-            throw new UnintentionalCodeFirstException();
+            // Tables are named after their classes; a class without an ID property is keyed by its first property.
+            modelBuilder.Conventions.Remove<PluralizingTableNameConvention>();
+            modelBuilder.Types().Where(t => t.GetProperty("ID") == null)
+                .Configure(t => t.HasKey(t.ClrType.GetProperties().OrderBy(p => p.MetadataToken).First()));
+
+            modelBuilder.Entity<POSCLIENT>().ToTable("POSCLIENTS");
+            modelBuilder.Entity<SECURITYLEVEL>().ToTable("SECURITYLEVELS")
+                .Property(e => e.ID).HasDatabaseGeneratedOption(DatabaseGeneratedOption.None);
+            modelBuilder.Entity<SETTING>().ToTable("SETTINGS");
+            modelBuilder.Entity<ZREPORT>().ToTable("ZREPORTS");
+
+            modelBuilder.Entity<CASHIER>().HasMany(e => e.GIFTCARDPAYMENTs).WithOptional(e => e.CASHIER).HasForeignKey(e => e.CASHIERLOG_ID);
+            modelBuilder.Entity<CASHIER>().HasMany(e => e.OPENCASHDRAWERLOGs).WithOptional(e => e.CASHIER).HasForeignKey(e => e.CASHIERLOG_ID);
+            modelBuilder.Entity<CASHIER>().HasMany(e => e.PAYOUTs).WithOptional(e => e.CASHIER).HasForeignKey(e => e.CASHIERLOG_ID);
+            modelBuilder.Entity<CASHIER>().HasMany(e => e.REFUNDs).WithOptional(e => e.CASHIER).HasForeignKey(e => e.CASHIERLOG_ID);
+            modelBuilder.Entity<CASHIER>().HasMany(e => e.PAYMENTs).WithOptional(e => e.CASHIER).HasForeignKey(e => e.CASHIERLOG_ID);
+            modelBuilder.Entity<DINING_TABLE>().HasMany(e => e.ORDER_TBL).WithOptional(e => e.DINING_TABLE).HasForeignKey(e => e.TABLE_ID);
+            modelBuilder.Entity<EMPLOYEE>().HasRequired(e => e.SECURITYLEVEL1).WithMany().HasForeignKey(e => e.SECURITYLEVEL);
+            modelBuilder.Entity<ITEM>().HasMany(e => e.ASSOCIATED_ITEM).WithOptional(e => e.ITEM).HasForeignKey(e => e.PARENT_ITEM_ID);
+            modelBuilder.Entity<ITEM>().HasMany(e => e.ASSOCIATED_ITEM1).WithOptional(e => e.ITEM1).HasForeignKey(e => e.CHILD_ITEM_ID);
         }
 
         public virtual DbSet<ACCESS_DENIED_LOGS> ACCESS_DENIED_LOGS { get; set; }

@@ -1,0 +1,7 @@
+namespace ZeusPOSData
+{
+    public class SECURITYLEVEL
+    {
+        public short ID { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZeusPOSData
+{
+    public class SETTING
+    {
+        public string ID { get; set; }
+    }
+}
