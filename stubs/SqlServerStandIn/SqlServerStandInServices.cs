@@ -17,6 +17,8 @@ namespace SqlServerStandIn
     {
         private const string ManifestToken = "2008";
 
+        private static readonly Regex SelectTop = new Regex(@"SELECT TOP \(([^)]+)\)");
+
         protected override string GetDbProviderManifestToken(DbConnection connection)
         {
             return ManifestToken;
@@ -87,8 +89,8 @@ namespace SqlServerStandIn
         private static string ToSqlite(string sql)
         {
             sql = Regex.Replace(sql.Replace("[dbo].", ""), @"(?<![\w'])N'", "'");
-            sql = Regex.Replace(sql, @"\b(INSERT|DELETE) \[", m => m.Groups[1].Value + (m.Groups[1].Value == "INSERT" ? " INTO [" : " FROM ["));
-            for (var top = Regex.Match(sql, @"SELECT TOP \(([^)]+)\)"); top.Success; top = Regex.Match(sql, @"SELECT TOP \(([^)]+)\)"))
+            sql = Regex.Replace(Regex.Replace(sql, @"\bINSERT \[", "INSERT INTO ["), @"\bDELETE \[", "DELETE FROM [");
+            for (var top = SelectTop.Match(sql); top.Success; top = SelectTop.Match(sql))
             {
                 // LIMIT goes at the end of that SELECT: the end of the text, or the bracket that closes it.
                 var end = top.Index + top.Length;
